@@ -80,6 +80,7 @@ namespace _2015_03_02_BBC_XMLtoASS
         private void XMLtoASS_Process()
         {
             myList.Clear();
+            listBox1.Items.Clear();
             XmlDocument XMLdoc = new XmlDocument();
             // With no resolver, loading never fetches external DTDs or entities.
             XMLdoc.XmlResolver = null;
@@ -212,10 +213,8 @@ namespace _2015_03_02_BBC_XMLtoASS
 
                 fileName_extended = Path.GetExtension(fileName);
                 fileName_main = Path.GetFileName(fileName);
-                // Replace swaps every occurrence of the extension text in the full path, not only
-                // the last one, so a folder name containing it is changed as well.
-                fileName_mod = fileName.Replace(fileName_extended, "-mod" + fileName_extended);
-                fileName_ass = fileName.Replace(fileName_extended, ".ass");
+                fileName_mod = Path.ChangeExtension(fileName, null) + "-mod" + fileName_extended;
+                fileName_ass = Path.ChangeExtension(fileName, ".ass");
                 this.Text = fileName_mod + "has been opened successfully >.<";
 
                 // The order matters: normalize into the list, write the modified file, then parse
