@@ -54,12 +54,13 @@ public class Form1Tests
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Directory.CreateDirectory(folder);
         string xml = Path.Combine(folder, "episode.xml");
+        string mod = Path.Combine(folder, "episode-mod.xml");
         File.WriteAllText(xml, Ttml);
         Set(form, "fileName", xml);
         Set(form, "fileName_main", "episode.xml");
-        Set(form, "fileName_mod", Path.Combine(folder, "episode-mod.xml"));
+        Set(form, "fileName_mod", mod);
         Call(form, "XML_Normalize");
-        Call(form, "ListToFile", Path.Combine(folder, "episode-mod.xml"));
+        Call(form, "ListToFile", mod);
         Call(form, "XMLtoASS_Process");
         return folder;
     }
