@@ -89,7 +89,7 @@ namespace _2015_03_02_BBC_XMLtoASS
             this.button_Normalize.Text = "Normalize";
             this.button_Normalize.UseVisualStyleBackColor = true;
             this.button_Normalize.Visible = false;
-            this.button_Normalize.Click += new System.EventHandler(this.button1_Click_1);
+            this.button_Normalize.Click += new System.EventHandler(this.button_Normalize_Click);
             // 
             // button_SaveASS
             // 

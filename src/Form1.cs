@@ -191,7 +191,7 @@ namespace _2015_03_02_BBC_XMLtoASS
             myFS.Dispose();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button_Normalize_Click(object sender, EventArgs e)
         {
             XML_Normalize();
         }
