@@ -86,7 +86,7 @@ namespace _2015_03_02_BBC_XMLtoASS
             // With no resolver, loading never fetches external DTDs or entities.
             XMLdoc.XmlResolver = null;
             XMLdoc.Load(fileName_mod);
-            // Only the element children of the first div are taken, since each is cast to
+            // Only the element children of the first div are taken, since each is read as an
             // XmlElement below; comments there are passed over.
             XmlNode XMLnode = XMLdoc.SelectSingleNode("/tt/body/div");
             XmlNodeList XMLchild = XMLnode.SelectNodes("*");
@@ -126,7 +126,7 @@ namespace _2015_03_02_BBC_XMLtoASS
 
             if (XMLchild != null)
             {
-                foreach (XmlNode node in XMLchild)
+                foreach (XmlElement paragraph in XMLchild)
                 {
                     string listItem = "";
                     string head = "Dialogue:";
@@ -141,14 +141,13 @@ namespace _2015_03_02_BBC_XMLtoASS
                     string effect = "";
                     string text = "";
 
-                    XmlElement firstChild = (XmlElement)node;
-                    start = firstChild.GetAttribute("begin");
-                    end = firstChild.GetAttribute("end");
+                    start = paragraph.GetAttribute("begin");
+                    end = paragraph.GetAttribute("end");
 
                     // An element with no style attribute falls back to Default; any other style id
                     // is copied as is and must exist among the styles above.
-                    if (firstChild.GetAttribute("style") != "") style = firstChild.GetAttribute("style");
-                    text = firstChild.InnerText;
+                    if (paragraph.GetAttribute("style") != "") style = paragraph.GetAttribute("style");
+                    text = paragraph.InnerText;
                     // Inline colour tags also use BGR order, so cyan FFFF00 means blue and green
                     // at full; a bare c tag restores the line's style colour.
                     text = text.Replace("--color-white--", "{\\c&HFFFFFF&}");
