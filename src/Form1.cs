@@ -12,7 +12,7 @@ namespace _2015_03_02_BBC_XMLtoASS
     public partial class Form1 : Form
     {
         private string fileName;
-        private string fileName_extended;
+        private string fileName_extension;
         private string fileName_main;
         private string fileName_mod;
         private string fileName_ass;
@@ -211,9 +211,9 @@ namespace _2015_03_02_BBC_XMLtoASS
                 fileName = openFileDialog1.FileName;
                 textBox1.Text = fileName;
 
-                fileName_extended = Path.GetExtension(fileName);
+                fileName_extension = Path.GetExtension(fileName);
                 fileName_main = Path.GetFileName(fileName);
-                fileName_mod = Path.ChangeExtension(fileName, null) + "-mod" + fileName_extended;
+                fileName_mod = Path.ChangeExtension(fileName, null) + "-mod" + fileName_extension;
                 fileName_ass = Path.ChangeExtension(fileName, ".ass");
                 this.Text = fileName_mod + "has been opened successfully >.<";
 
