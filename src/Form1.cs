@@ -181,7 +181,7 @@ namespace _2015_03_02_BBC_XMLtoASS
             // ASS script after XMLtoASS_Process.
             for (int i = 0; i <= myList.Count - 1; i++)
             {
-                sw.WriteLine(myList[i].ToString());
+                sw.WriteLine(myList[i]);
             }
 
             sw.Flush();
